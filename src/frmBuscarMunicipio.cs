@@ -1,0 +1,275 @@
+namespace ValidadorIPS
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public class frmBuscarMunicipio : Form
+    {
+        /// <summary>
+        /// Results are static so the caller reads them after ShowDialog returns OK; they keep the
+        /// previous pick when the user closes without accepting.
+        /// </summary>
+        public static string nCodigoDpto;
+        public static string nCodigoMpio;
+        public static string nNomMpio;
+        internal TextBox txtNombre;
+        internal ToolStrip TS;
+        internal ToolStripButton tsAceptar;
+        internal ToolStripButton tsCerrar;
+        internal Label Label2;
+        internal DataGridView dg;
+        internal GroupBox GroupBox1;
+        internal GroupBox GroupBox2;
+        private DataGridViewTextBoxColumn Departamento_Codigo;
+        private DataGridViewTextBoxColumn Municipio_Codigo;
+        private DataGridViewTextBoxColumn Departamento_Descripcion;
+        private DataGridViewTextBoxColumn Municipio_Descripcion;
+        internal Label label1;
+        internal TextBox txtDpto;
+        private IContainer components = null;
+
+        public frmBuscarMunicipio()
+        {
+            this.InitializeComponent();
+        }
+
+        private void tsCerrar_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void tsAceptar_Click(object sender, EventArgs e)
+        {
+            // With no rows CurrentRow is null, so the guard keeps Accept from throwing and leaves
+            // the dialog open.
+            if (this.dg.RowCount > 0)
+            {
+                // Column lookup by name is case-insensitive, so these upper-case names match the
+                // designer columns named Departamento_Codigo and so on.
+                nCodigoDpto = this.dg["DEPARTAMENTO_CODIGO", this.dg.CurrentRow.Index].Value.ToString();
+                nCodigoMpio = this.dg["MUNICIPIO_CODIGO", this.dg.CurrentRow.Index].Value.ToString();
+                // Returned name joins department and municipality, e.g. "ANTIOQUIA - MEDELLIN".
+                nNomMpio = this.dg["DEPARTAMENTO_DESCRIPCION", this.dg.CurrentRow.Index].Value.ToString() + " - " + this.dg["MUNICIPIO_DESCRIPCION", this.dg.CurrentRow.Index].Value.ToString();
+                base.DialogResult = DialogResult.OK;
+                base.Close();
+            }
+        }
+
+        private void frmBuscarMunicipio_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // The grid binds to the shared clsGeneral view, so any RowFilter set here stays on
+                // that view after the dialog closes.
+                this.dg.DataSource = clsGeneral.dvMunicipios;
+                this.dg.Columns["DEPARTAMENTO_CODIGO"].DisplayIndex = 0;
+                this.dg.Columns["MUNICIPIO_CODIGO"].DisplayIndex = 1;
+                this.dg.Columns["DEPARTAMENTO_DESCRIPCION"].DisplayIndex = 2;
+                this.dg.Columns["MUNICIPIO_DESCRIPCION"].DisplayIndex = 3;
+                this.txtNombre.Focus();
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        private void txtNombre_TextChanged(object sender, EventArgs e)
+        {
+            // Each box replaces the whole RowFilter, so typing here drops any department filter;
+            // only the last-edited box applies. Doubling quotes keeps a name like D'ARCY valid in
+            // the DataView expression language.
+            clsGeneral.dvMunicipios.RowFilter = "MUNICIPIO_DESCRIPCION like'%" + this.txtNombre.Text.Replace("'", "''") + "%'";
+        }
+
+        private void txtDpto_TextChanged(object sender, EventArgs e)
+        {
+            clsGeneral.dvMunicipios.RowFilter = "DEPARTAMENTO_DESCRIPCION like'%" + this.txtDpto.Text.Replace("'", "''") + "%'";
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle style = new DataGridViewCellStyle();
+            DataGridViewCellStyle style2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle style3 = new DataGridViewCellStyle();
+            DataGridViewCellStyle style4 = new DataGridViewCellStyle();
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(frmBuscarMunicipio));
+            this.txtNombre = new TextBox();
+            this.TS = new ToolStrip();
+            this.tsAceptar = new ToolStripButton();
+            this.tsCerrar = new ToolStripButton();
+            this.Label2 = new Label();
+            this.dg = new DataGridView();
+            this.GroupBox1 = new GroupBox();
+            this.GroupBox2 = new GroupBox();
+            this.Departamento_Codigo = new DataGridViewTextBoxColumn();
+            this.Municipio_Codigo = new DataGridViewTextBoxColumn();
+            this.Departamento_Descripcion = new DataGridViewTextBoxColumn();
+            this.Municipio_Descripcion = new DataGridViewTextBoxColumn();
+            this.txtDpto = new TextBox();
+            this.label1 = new Label();
+            this.TS.SuspendLayout();
+            ((ISupportInitialize) this.dg).BeginInit();
+            this.GroupBox1.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            base.SuspendLayout();
+            this.txtNombre.CharacterCasing = CharacterCasing.Upper;
+            this.txtNombre.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.txtNombre.Location = new Point(0xe1, 0x2b);
+            this.txtNombre.Name = "txtNombre";
+            this.txtNombre.Size = new Size(290, 20);
+            this.txtNombre.TabIndex = 5;
+            this.txtNombre.TextChanged += new EventHandler(this.txtNombre_TextChanged);
+            this.TS.Items.AddRange(new ToolStripItem[] { this.tsAceptar, this.tsCerrar });
+            this.TS.Location = new Point(0, 0);
+            this.TS.Name = "TS";
+            this.TS.Size = new Size(0x227, 0x27);
+            this.TS.TabIndex = 20;
+            this.TS.Text = "ToolStrip1";
+            this.tsAceptar.Image = Properties.Resources.Aceptar;
+            this.tsAceptar.ImageScaling = ToolStripItemImageScaling.None;
+            this.tsAceptar.ImageTransparentColor = Color.Magenta;
+            this.tsAceptar.Name = "tsAceptar";
+            this.tsAceptar.Size = new Size(0x54, 0x24);
+            this.tsAceptar.Text = "Aceptar";
+            this.tsAceptar.Click += new EventHandler(this.tsAceptar_Click);
+            this.tsCerrar.Image = Properties.Resources.cerrar;
+            this.tsCerrar.ImageScaling = ToolStripItemImageScaling.None;
+            this.tsCerrar.ImageTransparentColor = Color.Magenta;
+            this.tsCerrar.Margin = new Padding(2, 1, 0, 2);
+            this.tsCerrar.Name = "tsCerrar";
+            this.tsCerrar.Padding = new Padding(12, 0, 0, 0);
+            this.tsCerrar.Size = new Size(0x57, 0x24);
+            this.tsCerrar.Text = "Cerrar";
+            this.tsCerrar.Click += new EventHandler(this.tsCerrar_Click);
+            this.Label2.AutoSize = true;
+            this.Label2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.Label2.Location = new Point(0xde, 0x1b);
+            this.Label2.Name = "Label2";
+            this.Label2.Size = new Size(0x34, 13);
+            this.Label2.TabIndex = 6;
+            this.Label2.Text = "Municipio";
+            this.dg.AllowUserToAddRows = false;
+            this.dg.AllowUserToDeleteRows = false;
+            style.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.dg.AlternatingRowsDefaultCellStyle = style;
+            this.dg.BackgroundColor = Color.White;
+            style2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style2.BackColor = SystemColors.Control;
+            style2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            style2.ForeColor = SystemColors.WindowText;
+            style2.SelectionBackColor = SystemColors.Highlight;
+            style2.SelectionForeColor = SystemColors.HighlightText;
+            style2.WrapMode = DataGridViewTriState.True;
+            this.dg.ColumnHeadersDefaultCellStyle = style2;
+            this.dg.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dg.Columns.AddRange(new DataGridViewColumn[] { this.Departamento_Codigo, this.Municipio_Codigo, this.Departamento_Descripcion, this.Municipio_Descripcion });
+            style3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style3.BackColor = SystemColors.Window;
+            style3.Font = new Font("Arial", 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            style3.ForeColor = SystemColors.ControlText;
+            style3.SelectionBackColor = SystemColors.Highlight;
+            style3.SelectionForeColor = SystemColors.HighlightText;
+            style3.WrapMode = DataGridViewTriState.False;
+            this.dg.DefaultCellStyle = style3;
+            this.dg.Location = new Point(8, 0x13);
+            this.dg.MultiSelect = false;
+            this.dg.Name = "dg";
+            this.dg.ReadOnly = true;
+            style4.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style4.BackColor = SystemColors.Control;
+            style4.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            style4.ForeColor = SystemColors.WindowText;
+            style4.SelectionBackColor = SystemColors.Highlight;
+            style4.SelectionForeColor = SystemColors.HighlightText;
+            style4.WrapMode = DataGridViewTriState.True;
+            this.dg.RowHeadersDefaultCellStyle = style4;
+            this.dg.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dg.Size = new Size(0x1fb, 0x10c);
+            this.dg.TabIndex = 5;
+            this.GroupBox1.Controls.Add(this.dg);
+            this.GroupBox1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.GroupBox1.Location = new Point(12, 0x7a);
+            this.GroupBox1.Name = "GroupBox1";
+            this.GroupBox1.Size = new Size(0x20f, 0x12d);
+            this.GroupBox1.TabIndex = 0x15;
+            this.GroupBox1.TabStop = false;
+            this.GroupBox2.Controls.Add(this.label1);
+            this.GroupBox2.Controls.Add(this.txtDpto);
+            this.GroupBox2.Controls.Add(this.Label2);
+            this.GroupBox2.Controls.Add(this.txtNombre);
+            this.GroupBox2.Location = new Point(12, 0x31);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new Size(0x20f, 0x49);
+            this.GroupBox2.TabIndex = 0x16;
+            this.GroupBox2.TabStop = false;
+            this.GroupBox2.Text = " Buscar por ";
+            this.Departamento_Codigo.DataPropertyName = "Departamento_Codigo";
+            this.Departamento_Codigo.HeaderText = "Dpto";
+            this.Departamento_Codigo.Name = "Departamento_Codigo";
+            this.Departamento_Codigo.ReadOnly = true;
+            this.Departamento_Codigo.Width = 0x37;
+            this.Municipio_Codigo.DataPropertyName = "Municipio_Codigo";
+            this.Municipio_Codigo.HeaderText = "Mpio";
+            this.Municipio_Codigo.Name = "Municipio_Codigo";
+            this.Municipio_Codigo.ReadOnly = true;
+            this.Municipio_Codigo.Width = 0x37;
+            this.Departamento_Descripcion.DataPropertyName = "Departamento_Descripcion";
+            this.Departamento_Descripcion.HeaderText = "Departamento";
+            this.Departamento_Descripcion.Name = "Departamento_Descripcion";
+            this.Departamento_Descripcion.ReadOnly = true;
+            this.Departamento_Descripcion.Width = 120;
+            this.Municipio_Descripcion.DataPropertyName = "Municipio_Descripcion";
+            this.Municipio_Descripcion.HeaderText = "Municipio";
+            this.Municipio_Descripcion.Name = "Municipio_Descripcion";
+            this.Municipio_Descripcion.ReadOnly = true;
+            this.Municipio_Descripcion.Width = 200;
+            this.txtDpto.CharacterCasing = CharacterCasing.Upper;
+            this.txtDpto.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.txtDpto.Location = new Point(8, 0x2b);
+            this.txtDpto.Name = "txtDpto";
+            this.txtDpto.Size = new Size(0xd3, 20);
+            this.txtDpto.TabIndex = 7;
+            this.txtDpto.TextChanged += new EventHandler(this.txtDpto_TextChanged);
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label1.Location = new Point(6, 0x1b);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(0x4a, 13);
+            this.label1.TabIndex = 8;
+            this.label1.Text = "Departamento";
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x227, 0x1b4);
+            base.ControlBox = false;
+            base.Controls.Add(this.TS);
+            base.Controls.Add(this.GroupBox1);
+            base.Controls.Add(this.GroupBox2);
+            base.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            base.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.Name = "frmBuscarMunicipio";
+            base.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "  Buscar Municipio";
+            base.Load += new EventHandler(this.frmBuscarMunicipio_Load);
+            this.TS.ResumeLayout(false);
+            this.TS.PerformLayout();
+            ((ISupportInitialize) this.dg).EndInit();
+            this.GroupBox1.ResumeLayout(false);
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox2.PerformLayout();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+    }
+}
