@@ -46,8 +46,6 @@ namespace ValidadorIPS
             // the dialog open.
             if (this.dg.RowCount > 0)
             {
-                // Column lookup by name is case-insensitive, so these upper-case names match the
-                // designer columns named Departamento_Codigo and so on.
                 nCodigoDpto = this.dg["DEPARTAMENTO_CODIGO", this.dg.CurrentRow.Index].Value.ToString();
                 nCodigoMpio = this.dg["MUNICIPIO_CODIGO", this.dg.CurrentRow.Index].Value.ToString();
                 // Returned name joins department and municipality, e.g. "ANTIOQUIA - MEDELLIN".
@@ -217,22 +215,22 @@ namespace ValidadorIPS
             this.GroupBox2.Text = " Buscar por ";
             this.Departamento_Codigo.DataPropertyName = "Departamento_Codigo";
             this.Departamento_Codigo.HeaderText = "Dpto";
-            this.Departamento_Codigo.Name = "Departamento_Codigo";
+            this.Departamento_Codigo.Name = "DEPARTAMENTO_CODIGO";
             this.Departamento_Codigo.ReadOnly = true;
             this.Departamento_Codigo.Width = 0x37;
             this.Municipio_Codigo.DataPropertyName = "Municipio_Codigo";
             this.Municipio_Codigo.HeaderText = "Mpio";
-            this.Municipio_Codigo.Name = "Municipio_Codigo";
+            this.Municipio_Codigo.Name = "MUNICIPIO_CODIGO";
             this.Municipio_Codigo.ReadOnly = true;
             this.Municipio_Codigo.Width = 0x37;
             this.Departamento_Descripcion.DataPropertyName = "Departamento_Descripcion";
             this.Departamento_Descripcion.HeaderText = "Departamento";
-            this.Departamento_Descripcion.Name = "Departamento_Descripcion";
+            this.Departamento_Descripcion.Name = "DEPARTAMENTO_DESCRIPCION";
             this.Departamento_Descripcion.ReadOnly = true;
             this.Departamento_Descripcion.Width = 120;
             this.Municipio_Descripcion.DataPropertyName = "Municipio_Descripcion";
             this.Municipio_Descripcion.HeaderText = "Municipio";
-            this.Municipio_Descripcion.Name = "Municipio_Descripcion";
+            this.Municipio_Descripcion.Name = "MUNICIPIO_DESCRIPCION";
             this.Municipio_Descripcion.ReadOnly = true;
             this.Municipio_Descripcion.Width = 200;
             this.txtDpto.CharacterCasing = CharacterCasing.Upper;

@@ -1013,7 +1013,7 @@ namespace ValidadorIPS {
         private System.Windows.Forms.Button btnAceptarPass;
         private System.Windows.Forms.ToolTip ttip;
         private System.Windows.Forms.TextBox txtPwd;
-        private Funciones.Cifrar objCifrar = new Funciones.Cifrar();
+        private Taldatra.Funciones.Cifrar objCifrar = new Taldatra.Funciones.Cifrar();
         internal System.Windows.Forms.Label label1;
         internal System.Windows.Forms.TextBox txtMunicipio_Codigo;
         internal System.Windows.Forms.TextBox txtDepartamento_Codigo;

@@ -3,9 +3,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CerticamaraCommonsDotNet;
-using Funciones;
-using ValidadorIPS.BusinessLogic;
+using co.com.certicamara.commons;
+using Taldatra.Funciones;
+using Taldatra.BusinessLogic;
 
 #endregion
 

@@ -12,11 +12,9 @@ using System.IO;
 using Taldatra.Entity;
 using Taldatra.BusinessLogic;
 using CrystalDecisions.CrystalReports.Engine;
-using Funciones;
-using CrystalDecisions.Shared;
+using Taldatra.Funciones;
 using Microsoft.Reporting.WinForms;
 using co.com.certicamara.verify.signatures;
-using co.com.certicamara.verify.signatures.certificates;
 using co.com.certicamara.verify.certificates.revocation;
 using co.com.certicamara.verify.certificates;
 using co.com.certicamara.commons.response;
@@ -616,7 +614,7 @@ namespace ValidadorIPS
                     // Si la opción OCSP está activada en el interfaz entonces enviar OCSP en el atributo revocationVerify en lugar de null!!
                     if (optWeb.Checked)
                     {
-                        revocationVerify = new RevocationVerify(VerifyType.OCSP_ONLY, DateTime.Now, "190.143.86.153", null);
+                        revocationVerify = new RevocationVerify(VerifyType.OCSP_ONLY, DateTime.Now, Properties.Settings.Default.ServidorOCSP, null);
                     }
                     sp.RevocationValidation = revocationVerify;
                     VerifySign verifySign = VerifySignFactory.GetVerifier(VerifySignFactory.PKCS7AttachedFile, sp);

@@ -11,17 +11,11 @@ using Taldatra.BusinessLogic;
 using Taldatra.Funciones;
 
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
-using co.com.certicamara.verify;
 using co.com.certicamara.verify.certificates;
 using co.com.certicamara.verify.certificates.revocation;
-using co.com.certicamara.verify.certificates.util;
-using co.com.certicamara.verify.errors;
-using co.com.certicamara.verify.helper;
-using co.com.certicamara.verify.httphelper;
 
-using CertiCamara.com.co.Commons;
+using co.com.certicamara.commons;
 
 using Microsoft.Reporting.WinForms;
 

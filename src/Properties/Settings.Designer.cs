@@ -30,5 +30,23 @@ namespace ValidadorIPS.Properties {
                 return ((string)(this["Version"]));
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:2560")]
+        public string ServidorOCSP {
+            get {
+                return ((string)(this["ServidorOCSP"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8089/")]
+        public string ServicioIP {
+            get {
+                return ((string)(this["ServicioIP"]));
+            }
+        }
     }
 }

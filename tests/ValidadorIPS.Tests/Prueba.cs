@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ValidadorIPS.Tests
+{
+    /// <summary>
+    /// Utilidades de las pruebas: sesión del usuario sembrado, miembros privados de los formularios
+    /// y respuesta automática a los MessageBox y diálogos de archivo que abren.
+    /// </summary>
+    internal static class Prueba
+    {
+        private const BindingFlags Todos = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static void Sesion(string login = "ips", string clave = "ips123")
+        {
+            Assert.Equal("", Program.IniciarSesion(login, clave));
+        }
+
+        public static object Invocar(object obj, string metodo, params object[] args)
+        {
+            return obj.GetType().GetMethod(metodo, Todos).Invoke(obj, args);
+        }
+
+        public static T Campo<T>(object obj, string nombre)
+        {
+            return (T)obj.GetType().GetField(nombre, Todos).GetValue(obj);
+        }
+
+        public static string Muestra(string nombre)
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Prueba).Assembly.Location), "../../../../../samples", nombre));
+        }
+
+        /// <summary>
+        /// Ejecuta la acción contestando cada MessageBox con respuesta y cada diálogo de archivo con
+        /// archivo (Cancelar si es null). Devuelve los textos de los MessageBox mostrados.
+        /// </summary>
+        public static List<string> Responder(Action accion, DialogResult respuesta = DialogResult.Yes, string archivo = null)
+        {
+            List<string> textos = new List<string>();
+            HashSet<Form> atendidos = new HashSet<Form>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        textos.Add((string)f.GetType().GetField("msgbox_text", Todos).GetValue(f));
+                        f.DialogResult = respuesta;
+                    }
+                    else if (f.GetType().Name == "DialogForm" && archivo == null)
+                    {
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                    else if (f.GetType().Name == "DialogForm" && atendidos.Add(f))
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = archivo;
+                        f.BeginInvoke((Action)((Button)f.AcceptButton).PerformClick);
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                accion();
+            }
+            finally
+            {
+                t.Stop();
+            }
+            return textos;
+        }
+
+        /// <summary>
+        /// El validador abierto por el usuario IPS, con el plano dado cargado por btnCargarPlano.
+        /// </summary>
+        public static frmValidador Validador(string plano = null)
+        {
+            Sesion();
+            frmValidador f = new frmValidador();
+            f.Show();
+            if (plano != null)
+            {
+                Responder(() => Invocar(f, "btnCargarPlano_Click", f, EventArgs.Empty), DialogResult.OK, Muestra(plano));
+            }
+            return f;
+        }
+    }
+}

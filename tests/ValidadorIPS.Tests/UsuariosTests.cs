@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Taldatra.BusinessLogic;
+using Xunit;
+
+namespace ValidadorIPS.Tests
+{
+    public class UsuariosTests
+    {
+        [Fact]
+        public void CreaEditaYCambiaLaClaveDeUnUsuario()
+        {
+            Prueba.Sesion("admin", "admin123");
+            frmUsuarios f = new frmUsuarios();
+            f.Show();
+            Func<string, Control> c = n => Prueba.Campo<Control>(f, n);
+            Action<string> guardar = esperado => Assert.Contains(esperado, Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
+            string login = "u" + DateTime.Now.Ticks;
+
+            Prueba.Invocar(f, "tsNuevo_Click", f, EventArgs.Empty);
+            c("txtUsuario_Login").Text = login;
+            c("txtRazon_Social").Text = "IPS " + login;
+            c("txtCodigo_Habilitacion").Text = "050010000202";
+            c("txtNIT").Text = "900222333";
+            c("txtDV").Text = "1";
+            c("txtDepartamento_Codigo").Text = "05";
+            c("txtMunicipio_Codigo").Text = "001";
+            ((CheckBox)c("chkActivo")).Checked = true;
+            Prueba.Invocar(f, "btnPass_Click", f, EventArgs.Empty);
+            Prueba.Invocar(f, "btnAceptarPass_Click", f, EventArgs.Empty);
+            string clave = c("txtPwd").Text;
+            Assert.Equal(6, clave.Length);
+            guardar("Los Datos se guardaron con éxito...   ");
+            Assert.NotNull(new BL_Usuarios().GetUsuarioxLogin(login, clave));
+
+            c("txtBuscar").Text = login;
+            Assert.Equal(1, Prueba.Campo<DataGridView>(f, "dg").RowCount);
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            Assert.Equal("ANTIOQUIA - MEDELLIN", c("txtNombreMunicipio").Text);
+            c("txtEmail").Text = login + "@localhost";
+            guardar("Los Datos se actualizaron con éxito...   ");
+            Assert.Equal(login + "@localhost", clsGeneral.dvUsuarios.Table.Select().Single(r => r["Usuario_Login"].ToString() == login)["Email"]);
+
+            c("txtBuscar").Text = "";
+            c("txtBuscar").Text = login;
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            ((CheckBox)c("chkCambiarPass")).Checked = true;
+            c("txtUsuario_Clave").Text = "nueva1";
+            c("txtUsuario_ClaveConfirma").Text = "otra";
+            guardar("Las contraseñas no coinciden...    ");
+            c("txtUsuario_ClaveConfirma").Text = "nueva1";
+            guardar("Los Datos se actualizaron con éxito...   ");
+            Assert.Null(new BL_Usuarios().GetUsuarioxLogin(login, clave));
+            Assert.NotNull(new BL_Usuarios().GetUsuarioxLogin(login, "nueva1"));
+            f.Close();
+        }
+
+        [Fact]
+        public void NoGuardaUnLoginRepetido()
+        {
+            Prueba.Sesion("admin", "admin123");
+            frmUsuarios f = new frmUsuarios();
+            f.Show();
+            Prueba.Invocar(f, "tsNuevo_Click", f, EventArgs.Empty);
+            foreach (string[] v in new[] { new[] { "txtUsuario_Login", "ips" }, new[] { "txtRazon_Social", "OTRA" }, new[] { "txtCodigo_Habilitacion", "1" },
+                new[] { "txtNIT", "1" }, new[] { "txtDepartamento_Codigo", "05" }, new[] { "txtMunicipio_Codigo", "001" } })
+            {
+                Prueba.Campo<Control>(f, v[0]).Text = v[1];
+            }
+            Assert.Contains("Los datos no se guardaron. Consulte al Administrador del Sistema...    ",
+                Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
+            f.Close();
+        }
+    }
+}

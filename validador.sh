@@ -1,0 +1,7 @@
+#!/bin/sh
+# Inicia el validador: ./validador.sh <login> <clave> [validador|usuarios|general|aplicacion]
+cd "$(dirname "$0")"
+./servicios.sh
+[ -f src/bin/Debug/net48/ValidadorIPS.exe ] || dotnet build src -v q -nologo
+export DISPLAY="${DISPLAY:-:99}"
+exec mono src/bin/Debug/net48/ValidadorIPS.exe "$@"
