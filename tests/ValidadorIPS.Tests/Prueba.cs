@@ -16,6 +16,11 @@ namespace ValidadorIPS.Tests
     {
         private const BindingFlags Todos = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>
+        /// Visores de reportes que Responder cerró, para revisar lo que mostraron.
+        /// </summary>
+        public static readonly List<Form> Ventanas = new List<Form>();
+
         public static void Sesion(string login = "ips", string clave = "ips123")
         {
             Assert.Equal("", Program.IniciarSesion(login, clave));
@@ -38,7 +43,7 @@ namespace ValidadorIPS.Tests
 
         /// <summary>
         /// Ejecuta la acción contestando cada MessageBox con respuesta y cada diálogo de archivo con
-        /// archivo (Cancelar si es null). Devuelve los textos de los MessageBox mostrados.
+        /// archivo (Cancelar si es null), y cerrando los visores de reportes. Devuelve los textos de los MessageBox mostrados.
         /// </summary>
         public static List<string> Responder(Action accion, DialogResult respuesta = DialogResult.Yes, string archivo = null)
         {
@@ -53,6 +58,11 @@ namespace ValidadorIPS.Tests
                     {
                         textos.Add((string)f.GetType().GetField("msgbox_text", Todos).GetValue(f));
                         f.DialogResult = respuesta;
+                    }
+                    else if (f is frmCertificadoVisor || f is frmVisorReportes)
+                    {
+                        Ventanas.Add(f);
+                        f.Close();
                     }
                     else if (f.GetType().Name == "DialogForm" && archivo == null)
                     {
