@@ -545,7 +545,7 @@ namespace ValidadorIPS
                 {
                     if (_valorDouble < 20.0 || _valorDouble > 225.0)
                     {
-                        AdicionarError(cx, nombrevariable, nFila, "Valor no válido para la Talla -> [" + variable + "=" + valor + "]", "Error_V32", "", "", "El Valor debe estar entre 20 cms y 225 cms", "");
+                        AdicionarError(cx, nombrevariable, nFila, "Valor no válido para la Talla -> [" + variable + "=" + valor + "]", "Error_V32", "", "", "El Valor debe estar entre 20 cms kg y 225 cms", "");
                     }
                     return true;
                 }
