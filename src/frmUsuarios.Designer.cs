@@ -893,7 +893,6 @@ namespace ValidadorIPS {
             this.btnBuscarPrestador.TabIndex = 74;
             this.ttip.SetToolTip(this.btnBuscarPrestador, "Buscar Prestador de Servicios de Salud");
             this.btnBuscarPrestador.UseVisualStyleBackColor = false;
-            this.btnBuscarPrestador.Visible = false;
             this.btnBuscarPrestador.Click += new System.EventHandler(this.btnBuscarPrestador_Click);
             // 
             // groupBox1

@@ -83,6 +83,8 @@ namespace ValidadorIPS
             chkCambiarPass.Checked = false;
             btnBuscarPrestador.Enabled = false;
             txtPwd.Text = string.Empty;
+            txtUsuario_Clave.Text = string.Empty;
+            txtUsuario_ClaveConfirma.Text = string.Empty;
             btnGenerarPass.Enabled = false;
             btnAceptarPass.Enabled = false;
             BotonEditar();

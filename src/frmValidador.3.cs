@@ -574,6 +574,7 @@ namespace ValidadorIPS
                     lblRegistros.Text = "Registros:";
                     lblCodigo.Text = "Código de envío:";
                     btnCertificado.Enabled = false;
+                    btnEnviarPlano.Enabled = false;
                     dtDatosFirmados.Rows.Clear();
                     dtDatosParaValidar.Rows.Clear();
                     dtErrores.Rows.Clear();
@@ -615,6 +616,10 @@ namespace ValidadorIPS
                     if (optWeb.Checked)
                     {
                         revocationVerify = new RevocationVerify(VerifyType.OCSP_ONLY, DateTime.Now, Properties.Settings.Default.ServidorOCSP, null);
+                    }
+                    else
+                    {
+                        revocationVerify = new RevocationVerify(String.Empty, DateTime.Now, String.Empty, String.Empty);
                     }
                     sp.RevocationValidation = revocationVerify;
                     VerifySign verifySign = VerifySignFactory.GetVerifier(VerifySignFactory.PKCS7AttachedFile, sp);

@@ -133,6 +133,7 @@ namespace ValidadorIPS
                 }
                 nFila++;
             }
+            tc.TabPages["tpErrores"].Text = "Errores (" + string.Format("{0:N0}", dtErrores.Rows.Count) + ")";
             tc.TabPages["tpWarnings"].Text = "Warnings (" + string.Format("{0:N0}", dtWarnings.Rows.Count) + ")";
             if (dtErrores.Rows.Count == 0) return true; else return false;
         }

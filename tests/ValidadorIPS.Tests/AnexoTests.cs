@@ -21,6 +21,7 @@ namespace ValidadorIPS.Tests
             Prueba.Responder(() => Prueba.Invocar(f, "llamarValidaciones", Prueba.Campo<DataTable>(f, "dtDatosParaValidar")));
             Assert.Equal(errores, string.Join(" ", Codigos(f, "dtErrores")));
             Assert.Equal(advertencias, string.Join(" ", Codigos(f, "dtWarnings")));
+            Assert.Equal("Errores (" + errores.Split(' ').Count(a => a != "") + ")", Prueba.Campo<TabControl>(f, "tc").TabPages["tpErrores"].Text);
             Assert.Equal("Warnings (" + advertencias.Split(' ').Count(a => a != "") + ")", Prueba.Campo<TabControl>(f, "tc").TabPages["tpWarnings"].Text);
             f.Close();
         }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,9 +38,31 @@ namespace ValidadorIPS.Tests
             return (T)obj.GetType().GetField(nombre, Todos).GetValue(obj);
         }
 
+        /// <summary>
+        /// Meses entre el periodo de las muestras (noviembre de 2026) y el mes anterior al actual,
+        /// que la regla del año en curso siempre acepta (en enero no se aplica).
+        /// </summary>
+        private static readonly int Meses = (DateTime.Today.Year - 2026) * 12 + DateTime.Today.Month - 12;
+
+        /// <summary>
+        /// Corre la fecha los Meses; un fin de mes queda en el fin del mes nuevo.
+        /// </summary>
+        public static DateTime Correr(DateTime fecha)
+        {
+            return fecha.AddDays(1).Day == 1 ? fecha.AddDays(1).AddMonths(Meses).AddDays(-1) : fecha.AddMonths(Meses);
+        }
+
+        /// <summary>
+        /// Copia de la muestra en la carpeta temporal, con todas sus fechas reales (no los comodines
+        /// 18xx) y la fecha de corte del nombre corridas al mes anterior al actual.
+        /// </summary>
         public static string Muestra(string nombre)
         {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Prueba).Assembly.Location), "../../../../../samples", nombre));
+            string origen = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Prueba).Assembly.Location), "../../../../../samples", nombre));
+            string archivo = Path.Combine(Path.GetTempPath(), nombre.Replace("20261130", Correr(new DateTime(2026, 11, 30)).ToString("yyyyMMdd")));
+            File.WriteAllText(archivo, Regex.Replace(File.ReadAllText(origen), @"(19|20)\d\d-\d\d-\d\d",
+                m => Correr(DateTime.ParseExact(m.Value, "yyyy-MM-dd", CultureInfo.InvariantCulture)).ToString("yyyy-MM-dd")));
+            return archivo;
         }
 
         /// <summary>

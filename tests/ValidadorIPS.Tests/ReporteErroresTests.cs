@@ -20,7 +20,7 @@ namespace ValidadorIPS.Tests
             Assert.Equal(new[] { "Error_679|1", "Error_F02|1", "Error_V11|1", "Error_V30|1", "Error_V4|1" },
                 rpt.DatosReporte().AsEnumerable().Select(r => r["CodigoError"] + "|" + r["Cuenta"]).ToArray());
             Assert.Equal("Reporte de Errores agrupado por Código de Error", ((TextObject)rpt.ReportDefinition.ReportObjects["txtTitulo"]).Text);
-            Assert.Equal("Desde:  01-" + new DateTime(2026, 11, 1).ToString("MMM") + "-2026  Hasta:  30-" + new DateTime(2026, 11, 1).ToString("MMM") + "-2026",
+            Assert.Equal(string.Format("Desde: {0: dd-MMM-yyyy}  Hasta: {1: dd-MMM-yyyy}", Prueba.Correr(new DateTime(2026, 11, 1)), Prueba.Correr(new DateTime(2026, 11, 30))),
                 ((TextObject)rpt.ReportDefinition.ReportObjects["txtPeriodo"]).Text);
             f.Close();
         }

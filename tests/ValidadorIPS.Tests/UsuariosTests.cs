@@ -57,6 +57,60 @@ namespace ValidadorIPS.Tests
         }
 
         [Fact]
+        public void EditarNoConservaLaClaveEscritaAntes()
+        {
+            Prueba.Sesion("admin", "admin123");
+            frmUsuarios f = new frmUsuarios();
+            f.Show();
+            Func<string, Control> c = n => Prueba.Campo<Control>(f, n);
+            Func<string[]> guardar = () => Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)).ToArray();
+            c("txtBuscar").Text = "SALUD DEMO";
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            ((CheckBox)c("chkCambiarPass")).Checked = true;
+            c("txtUsuario_Clave").Text = "ips123";
+            c("txtUsuario_ClaveConfirma").Text = "ips123";
+            Assert.Contains("Los Datos se actualizaron con éxito...   ", guardar());
+
+            c("txtBuscar").Text = "";
+            c("txtBuscar").Text = "SALUD DEMO";
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            ((CheckBox)c("chkCambiarPass")).Checked = true;
+            Assert.Equal(new[] { "La contraseña no debe estar vacía...    " }, guardar());
+            f.Close();
+        }
+
+        [Fact]
+        public void NuevoBuscaElPrestadorPorCodigoYNombre()
+        {
+            Prueba.Sesion("admin", "admin123");
+            frmUsuarios f = new frmUsuarios();
+            f.Show();
+            Prueba.Invocar(f, "tsNuevo_Click", f, EventArgs.Empty);
+            Button boton = Prueba.Campo<Button>(f, "btnBuscarPrestador");
+            Assert.True(boton.Visible && boton.Enabled);
+
+            int[] filas = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                frmBuscarPrestador p = Application.OpenForms.OfType<frmBuscarPrestador>().FirstOrDefault();
+                if (p == null) return;
+                t.Stop();
+                p.txtCodigoHab.Text = "050010000101";
+                filas = new[] { p.dg.RowCount, 0 };
+                p.txtNombre.Text = "CLINICA";
+                filas[1] = p.dg.RowCount;
+                Prueba.Invocar(p, "tsAceptar_Click", p, EventArgs.Empty);
+            };
+            t.Start();
+            Prueba.Invocar(f, "btnBuscarPrestador_Click", boton, EventArgs.Empty);
+            Assert.Equal(new[] { 1, 1 }, filas);
+            Assert.Equal(new[] { "CLINICA DEMO DEL VALLE", "050010000202", "900222333", "1" },
+                new[] { "txtRazon_Social", "txtCodigo_Habilitacion", "txtNIT", "txtDV" }.Select(n => Prueba.Campo<Control>(f, n).Text));
+            f.Close();
+        }
+
+        [Fact]
         public void NoGuardaUnLoginRepetido()
         {
             Prueba.Sesion("admin", "admin123");

@@ -31,7 +31,7 @@ namespace ValidadorIPS.Tests
             Assert.Equal("EPS DEMO S.A. - Validador Res. 202", f.Text);
             Assert.Equal(5, Prueba.Campo<DataGridView>(f, "dgPlano").RowCount);
             Assert.Equal("Registros de detalles: 4", Prueba.Campo<ToolStripStatusLabel>(f, "slMensaje").Text);
-            Assert.Equal(new DateTime(2026, 11, 1), Prueba.Campo<DateTimePicker>(f, "dtpDesde").Value.Date);
+            Assert.Equal(Prueba.Correr(new DateTime(2026, 11, 1)), Prueba.Campo<DateTimePicker>(f, "dtpDesde").Value.Date);
             Assert.True(Prueba.Campo<RadioButton>(f, "optC").Checked);
             Assert.True(Prueba.Campo<ToolStripButton>(f, "btnValidar").Enabled);
             f.Close();
@@ -118,17 +118,9 @@ namespace ValidadorIPS.Tests
         }
 
         [Fact]
-        public void BuscaPrestadorYMunicipio()
+        public void BuscaMunicipio()
         {
             Prueba.Sesion("admin", "admin123");
-            frmBuscarPrestador p = new frmBuscarPrestador();
-            p.Show();
-            p.txtNombre.Text = "CLINICA";
-            Assert.Equal(1, p.dg.RowCount);
-            Prueba.Invocar(p, "tsAceptar_Click", p, EventArgs.Empty);
-            Assert.Equal(new[] { "050010000202", "CLINICA DEMO DEL VALLE", "900222333", "1" },
-                new[] { frmBuscarPrestador.nCodigoHab, frmBuscarPrestador.nNombre, frmBuscarPrestador.nNit, frmBuscarPrestador.nDV });
-
             frmBuscarMunicipio m = new frmBuscarMunicipio();
             m.Show();
             m.txtNombre.Text = "CALI";
