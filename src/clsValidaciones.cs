@@ -256,8 +256,10 @@ namespace ValidadorIPS
                     else
                         hT.Add(drow[colName], string.Empty);
                 }
-                // The table is returned as received.
-                return dTable;
+                DataTable dtDuplicados = dTable.Clone();
+                foreach (DataRow drow in duplicateList)
+                    dtDuplicados.ImportRow(drow);
+                return dtDuplicados;
             }
             catch (Exception)
             {

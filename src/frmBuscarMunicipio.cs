@@ -59,8 +59,9 @@ namespace ValidadorIPS
         {
             try
             {
-                // The grid binds to the shared clsGeneral view, so any RowFilter set here stays on
-                // that view after the dialog closes.
+                // The grid binds to the shared clsGeneral view; the filter of a previous search is
+                // cleared so the dialog opens with every municipality, as its boxes are empty.
+                clsGeneral.dvMunicipios.RowFilter = string.Empty;
                 this.dg.DataSource = clsGeneral.dvMunicipios;
                 this.dg.Columns["DEPARTAMENTO_CODIGO"].DisplayIndex = 0;
                 this.dg.Columns["MUNICIPIO_CODIGO"].DisplayIndex = 1;
@@ -77,14 +78,14 @@ namespace ValidadorIPS
         private void txtNombre_TextChanged(object sender, EventArgs e)
         {
             // Each box replaces the whole RowFilter, so typing here drops any department filter;
-            // only the last-edited box applies. Doubling quotes keeps a name like D'ARCY valid in
-            // the DataView expression language.
-            clsGeneral.dvMunicipios.RowFilter = "MUNICIPIO_DESCRIPCION like'%" + this.txtNombre.Text.Replace("'", "''") + "%'";
+            // only the last-edited box applies. The text is escaped so quotes and wildcards stay
+            // literal in the DataView expression language.
+            clsGeneral.dvMunicipios.RowFilter = "MUNICIPIO_DESCRIPCION like'%" + frmUsuarios.EscaparFiltro(this.txtNombre.Text) + "%'";
         }
 
         private void txtDpto_TextChanged(object sender, EventArgs e)
         {
-            clsGeneral.dvMunicipios.RowFilter = "DEPARTAMENTO_DESCRIPCION like'%" + this.txtDpto.Text.Replace("'", "''") + "%'";
+            clsGeneral.dvMunicipios.RowFilter = "DEPARTAMENTO_DESCRIPCION like'%" + frmUsuarios.EscaparFiltro(this.txtDpto.Text) + "%'";
         }
 
         protected override void Dispose(bool disposing)

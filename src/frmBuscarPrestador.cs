@@ -38,8 +38,9 @@ namespace ValidadorIPS
 
         private void frmBuscarPrestador_Load(object sender, EventArgs e)
         {
-            // Binds the shared clsGeneral view; unlike the municipality dialog, a failure here is
-            // not caught.
+            // Binds the shared clsGeneral view, cleared of a previous search's filter; unlike the
+            // municipality dialog, a failure here is not caught.
+            clsGeneral.dvPrestadores.RowFilter = string.Empty;
             this.dg.DataSource = clsGeneral.dvPrestadores;
             this.dg.Columns["Codigo_Habilitacion"].DisplayIndex = 0;
             this.dg.Columns["Nombre"].DisplayIndex = 1;
@@ -73,13 +74,14 @@ namespace ValidadorIPS
         private void txtCodigoHab_TextChanged(object sender, EventArgs e)
         {
             // Code search is a prefix match (no leading %), unlike the name search, which matches
-            // anywhere. Each box overwrites the other's filter.
-            clsGeneral.dvPrestadores.RowFilter = "Codigo_Habilitacion like'" + this.txtCodigoHab.Text.Replace("'", "''") + "%'";
+            // anywhere. Each box overwrites the other's filter. The text is escaped so quotes and
+            // wildcards stay literal.
+            clsGeneral.dvPrestadores.RowFilter = "Codigo_Habilitacion like'" + frmUsuarios.EscaparFiltro(this.txtCodigoHab.Text) + "%'";
         }
 
         private void txtNombre_TextChanged(object sender, EventArgs e)
         {
-            clsGeneral.dvPrestadores.RowFilter = "Nombre like'%" + this.txtNombre.Text.Replace("'", "''") + "%'";
+            clsGeneral.dvPrestadores.RowFilter = "Nombre like'%" + frmUsuarios.EscaparFiltro(this.txtNombre.Text) + "%'";
         }
 
         protected override void Dispose(bool disposing)

@@ -91,11 +91,11 @@ namespace ValidadorIPS
                 MessageBox.Show("La ubicación predeterminada de los archivos es obligatorio...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (txtDelimitador.Text.Trim() == String.Empty)
+            if (txtDelimitador.Text.Trim() == String.Empty || txtDelimitador.Text.Length != 1)
             {
                 txtDelimitador.Focus();
                 txtDelimitador.SelectAll();
-                MessageBox.Show("El Delimitador de campos es obligatorio...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("El Delimitador de campos es obligatorio (un solo carácter)...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (txtCamposPlano.Text.Trim() == String.Empty)
@@ -108,9 +108,9 @@ namespace ValidadorIPS
             if (MessageBox.Show("Está seguro de guardar los cambios?    ", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The record is reloaded after the update so the controls and clsGeneral hold what
-                // the store returns. Actualizar catches its own errors, so this reload also runs
-                // after a failed update and replaces the edited values with the stored ones.
-                Actualizar();
+                // the store returns. Actualizar catches its own errors; after a failed update the
+                // form stays in edit mode with the user's values.
+                if (!Actualizar()) return;
                 GetAll();
                 DesActivar();
                 // Save is only enabled in edit mode, where the button reads "Cancelar", so this
@@ -141,6 +141,7 @@ namespace ValidadorIPS
             {
                 tsEditar.Text = "Editar";
                 DesActivar();
+                GetAll();
             }
         }
 
@@ -174,7 +175,7 @@ namespace ValidadorIPS
         #endregion
 
         #region Operaciones de la base de datos
-        private void Actualizar()
+        private bool Actualizar()
         {
             try
             {
@@ -193,10 +194,12 @@ namespace ValidadorIPS
                 entGene.Validar_DocumentoNV = chkValidar_DocumentoNV.Checked;
 
                 blGene.Update(entGene);
+                return true;
             }
             catch (Exception Error)
             {
                 MessageBox.Show(Error.Message + "    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
         }
 
@@ -224,7 +227,7 @@ namespace ValidadorIPS
             clsGeneral.CodigoEPS = entGene.CodigoEPS;
             // The delimiter must be exactly one character. char.Parse throws FormatException on
             // empty or longer text and ArgumentNullException on null, and nothing in GetAll
-            // catches these. The save check only rejects blank text.
+            // catches these. The save check rejects blank text and any other length.
             clsGeneral.Delimitador = char.Parse(entGene.Delimitador);
             clsGeneral.NombreEPS = entGene.NombreEPS;
             clsGeneral.NitEPS = entGene.NitEPS;
@@ -264,6 +267,7 @@ namespace ValidadorIPS
             {
                 txtRutaPlano.Text = fbdRuta.SelectedPath;
             }
+            fbdRuta.Dispose();
         }
         #endregion
 

@@ -75,7 +75,9 @@ namespace ValidadorIPS
         private void tsEditar_Click(object sender, EventArgs e)
         {
             // tsEditar_Click also serves as the Cancelar button. It always sets opcion to "upd"
-            // first, and the cancel branch of BotonEditar then clears it again.
+            // first, and the cancel branch of BotonEditar then clears it again. With no current
+            // row (empty list or a search that matches nothing) there is nothing to edit.
+            if (tsEditar.Text == "Editar" && dg.CurrentRow == null) return;
             opcion = "upd";
             txtUsuario_Clave.ReadOnly = true;
             txtUsuario_ClaveConfirma.ReadOnly = true;
@@ -97,9 +99,8 @@ namespace ValidadorIPS
         private void BotonEditar()
         {
             // This method toggles on the button's visible text, so renaming "Editar" or "Cancelar"
-            // here or anywhere else breaks both branches. The edit branch reads dg.CurrentRow and
-            // throws if there is no current row, for example when the list is empty or filtered to
-            // nothing.
+            // here or anywhere else breaks both branches. The edit branch reads dg.CurrentRow, which
+            // tsEditar_Click makes sure exists.
             if (tsEditar.Text == "Editar")
             {
                 tsEditar.Text = "Cancelar";
@@ -215,7 +216,7 @@ namespace ValidadorIPS
                 txtCodigo_Habilitacion.SelectAll();
                 MessageBox.Show("El Código de Habiliación es obligatorio...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (txtDV.Text == string.Empty && txtNIT.Text == string.Empty)
+            else if (txtNIT.Text == string.Empty)
             {
                 txtNIT.Focus();
                 txtNIT.SelectAll();
@@ -232,19 +233,19 @@ namespace ValidadorIPS
                 txtUsuario_Login.SelectAll();
                 MessageBox.Show("El Login del usuario no debe estar vacío...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (txtUsuario_Clave.Text == string.Empty && chkCambiarPass.Checked == true)
+            else if (txtUsuario_Clave.Text == string.Empty && (chkCambiarPass.Checked == true || opcion == "ins"))
             {
                 txtUsuario_Clave.Focus();
                 txtUsuario_Clave.SelectAll();
                 MessageBox.Show("La contraseña no debe estar vacía...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (txtUsuario_ClaveConfirma.Text == string.Empty && chkCambiarPass.Checked == true)
+            else if (txtUsuario_ClaveConfirma.Text == string.Empty && (chkCambiarPass.Checked == true || opcion == "ins"))
             {
                 txtUsuario_ClaveConfirma.Focus();
                 txtUsuario_ClaveConfirma.SelectAll();
                 MessageBox.Show("Debe confirmar la contraseña...    ", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (txtUsuario_Clave.Text.Equals(txtUsuario_ClaveConfirma.Text) == false && chkCambiarPass.Checked == true)
+            else if (txtUsuario_Clave.Text.Equals(txtUsuario_ClaveConfirma.Text) == false && (chkCambiarPass.Checked == true || opcion == "ins"))
             {
                 txtUsuario_ClaveConfirma.Focus();
                 txtUsuario_ClaveConfirma.SelectAll();
@@ -360,10 +361,9 @@ namespace ValidadorIPS
 
                 E_Usuarios obj = new E_Usuarios();
 
-                // The id comes from the grid's current row, not from txtUsuario_id. This only
-                // holds while the grid stays disabled during editing, since that keeps the current
-                // row from moving between BotonEditar and this save.
-                obj.Usuario_id = int.Parse(dg["Usuario_id", dg.CurrentRow.Index].Value.ToString());
+                // The id comes from txtUsuario_id, which BotonEditar filled, not from the grid's
+                // current row, which a search typed during the edit can move.
+                obj.Usuario_id = int.Parse(txtUsuario_id.Text);
                 obj.Usuario_Login = txtUsuario_Login.Text;
                 obj.Usuario_Pass = txtUsuario_Clave.Text;
                 obj.Codigo_Habilitacion = txtCodigo_Habilitacion.Text;
@@ -437,8 +437,7 @@ namespace ValidadorIPS
 
             dg.Enabled = false;
             // The controls are cleared before Activar so that the new record starts empty.
-            // txtEmail and the checkboxes are not reset by this method; the checkboxes that need
-            // it are cleared above.
+            // The checkboxes are not reset by this method; the ones that need it are cleared above.
             LimpiarControles();
             Activar();
             tsEditar.Enabled = true;
@@ -458,6 +457,7 @@ namespace ValidadorIPS
             txtDepartamento_Codigo.Text = "";
             txtMunicipio_Codigo.Text = "";
             txtNombreMunicipio.Text = "";
+            txtEmail.Text = "";
             txtCelular.Text = "";
             txtRepresentante_Legal.Text = "";
             txtRepresentante_Documento.Text = "";
@@ -601,6 +601,7 @@ namespace ValidadorIPS
                 txtDV.Text = frmBuscarPrestador.nDV;
                 txtRazon_Social.Focus();
             }           
+            frm.Dispose();
         }
 
 
@@ -657,6 +658,7 @@ namespace ValidadorIPS
                 txtNombreMunicipio.Text = frmBuscarMunicipio.nNomMpio;                
                 txtRazon_Social.Focus();
             }       
+            frm.Dispose();
         }
 
 
@@ -680,7 +682,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="texto"></param>
         /// <returns></returns>
-        private static string EscaparFiltro(string texto)
+        internal static string EscaparFiltro(string texto)
         {
             // Escapes text for a DataView RowFilter LIKE pattern. A single quote is doubled so it
             // cannot close the string literal, and '[', ']', '*' and '%' are wrapped in brackets

@@ -149,8 +149,6 @@ namespace ValidadorIPS
                 {
                     int diaini = fechaIni.Day;
                     int diafin = DateTime.DaysInMonth(fechaFin.Year, fechaFin.Month);
-                    var fi = dt.Rows[0]["C2"].ToString().Split('-');
-                    var ff = dt.Rows[0]["C3"].ToString().Split('-');
 
                     //Evaluar que la fecha inicial sea menor que la fecha final
                     if (fechaIni > fechaFin)
@@ -182,11 +180,11 @@ namespace ValidadorIPS
                                 "La fecha inicial deber ser el dia primer(1) dia del periodo reportado", "");
                         }
 
-                        // diaini comes from fechaIni, so the first half compares the parsed start
-                        // day with the day text after the second '-'. The second half requires the
-                        // end date to be the last day of its month. For example, "2024-02-29"
-                        // passes, while "2024-02-28" raises F-Fin.
-                        if (diaini != Int32.Parse(fi[2]) || diafin != Int32.Parse(ff[2]))
+                        // The days are taken from the parsed dates, so any format the culture
+                        // accepts works. The second half requires the end date to be the last day
+                        // of its month. For example, "2024-02-29" passes, while "2024-02-28"
+                        // raises F-Fin.
+                        if (diaini != fechaIni.Day || diafin != fechaFin.Day)
                         {
                             AdicionarError(new DataColumn("C4"), "Fecha Final", 0,
                                 "La fecha final del periodo debe ser el último día del mes... -> [ Fecha Final: " +

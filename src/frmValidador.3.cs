@@ -542,6 +542,8 @@ namespace ValidadorIPS
             f.crv.ReportSource = rpt;
             rpt.Refresh();
             f.ShowDialog();
+            f.Dispose();
+            rpt.Dispose();
         }
 
         private void btnExpReg_Click(object sender, EventArgs e)
@@ -638,7 +640,7 @@ namespace ValidadorIPS
                     {
                         foreach (co.com.certicamara.verify.signatures.model.Certificate cert in resp.getSigners())
                         {
-                            rtb.Text = "Información Ceritificación Firmante....\n\n";
+                            rtb.Text = rtb.Text + "Información Ceritificación Firmante....\n\n";
                             foreach (string key in cert.SignerInformation.SignerDN.Keys)
                             {
                                 rtb.Text = rtb.Text + key + cert.SignerInformation.SignerDN.getElement(key) + "\r\n";

@@ -117,6 +117,7 @@ namespace ValidadorIPS
             rv.RefreshReport();
 
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void renderQRCode(string datos)

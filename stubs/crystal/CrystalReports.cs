@@ -26,7 +26,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ReportObjects ReportObjects { get; } = new ReportObjects();
     }
 
-    public class ReportDocument
+    public class ReportDocument : System.ComponentModel.Component
     {
         protected DataTable Origen;
         internal event EventHandler Actualizado;

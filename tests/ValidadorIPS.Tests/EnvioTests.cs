@@ -98,7 +98,7 @@ namespace ValidadorIPS.Tests
             Assert.Equal(new object[] { 4, "127.0.0.1", Prueba.Correr(new DateTime(2026, 11, 30)), 16 },
                 new object[] { recibido.Registros, recibido.IP, recibido.PeriodoHasta, recibido.CodigoSeguridad.Length });
 
-            LocalReport certificado = ((ReportViewer)((frmCertificadoVisor)Prueba.Ventanas.Last()).Controls["rv"]).LocalReport;
+            LocalReport certificado = Prueba.Campo<ReportViewer>(Prueba.Ventanas.Last(), "rv").LocalReport;
             Assert.Equal(recibido.CodigoSeguridad, certificado.Valor("CodigoSeguridad"));
             string qr = recibido.Recibido_id + "|" + recibido.CodigoSeguridad + "|IPS SALUD DEMO MEDELLIN|" + recibido.FechaHora.ToString("yyyy-MM-dd HH:mm") + "|"
                 + Plano.Substring(0, 35) + ".TXT|4|" + Prueba.Correr(new DateTime(2026, 11, 1)).ToString("yyyy-MM-dd") + " A " + Prueba.Correr(new DateTime(2026, 11, 30)).ToString("yyyy-MM-dd");

@@ -26,6 +26,8 @@ namespace ValidadorIPS.Tests
                 Escribir(f, "txtNombreEPS", " ");
                 Assert.Equal(new[] { "La Razón Social de la EPS es obligatoria...    " }, Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
                 Escribir(f, "txtNombreEPS", "EPS PRUEBA");
+                Escribir(f, "txtDelimitador", ";;");
+                Assert.Equal(new[] { "El Delimitador de campos es obligatorio (un solo carácter)...    " }, Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
                 Escribir(f, "txtDelimitador", "|");
                 Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty));
                 Assert.Equal("EPS PRUEBA", new BL_General().GetAll().NombreEPS);

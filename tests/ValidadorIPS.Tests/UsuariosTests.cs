@@ -39,6 +39,7 @@ namespace ValidadorIPS.Tests
             Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
             Assert.Equal("ANTIOQUIA - MEDELLIN", c("txtNombreMunicipio").Text);
             c("txtEmail").Text = login + "@localhost";
+            c("txtBuscar").Text = "SALUD DEMO";
             guardar("Los Datos se actualizaron con éxito...   ");
             Assert.Equal(login + "@localhost", clsGeneral.dvUsuarios.Table.Select().Single(r => r["Usuario_Login"].ToString() == login)["Email"]);
 
@@ -76,6 +77,11 @@ namespace ValidadorIPS.Tests
             Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
             ((CheckBox)c("chkCambiarPass")).Checked = true;
             Assert.Equal(new[] { "La contraseña no debe estar vacía...    " }, guardar());
+
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            c("txtBuscar").Text = "NO EXISTE";
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
+            Assert.Equal("Editar", Prueba.Campo<ToolStripButton>(f, "tsEditar").Text);
             f.Close();
         }
 
@@ -97,16 +103,23 @@ namespace ValidadorIPS.Tests
                 if (p == null) return;
                 t.Stop();
                 p.txtCodigoHab.Text = "050010000101";
-                filas = new[] { p.dg.RowCount, 0 };
-                p.txtNombre.Text = "CLINICA";
+                filas = new[] { p.dg.RowCount, 0, 0 };
+                p.txtNombre.Text = "50%";
+                p.txtCodigoHab.Text = "[*";
                 filas[1] = p.dg.RowCount;
+                p.txtNombre.Text = "CLINICA";
+                filas[2] = p.dg.RowCount;
                 Prueba.Invocar(p, "tsAceptar_Click", p, EventArgs.Empty);
             };
             t.Start();
             Prueba.Invocar(f, "btnBuscarPrestador_Click", boton, EventArgs.Empty);
-            Assert.Equal(new[] { 1, 1 }, filas);
+            Assert.Equal(new[] { 1, 0, 1 }, filas);
             Assert.Equal(new[] { "CLINICA DEMO DEL VALLE", "050010000202", "900222333", "1" },
                 new[] { "txtRazon_Social", "txtCodigo_Habilitacion", "txtNIT", "txtDV" }.Select(n => Prueba.Campo<Control>(f, n).Text));
+            frmBuscarPrestador otro = new frmBuscarPrestador();
+            otro.Show();
+            Assert.Equal(clsGeneral.dtREPS.Rows.Count, otro.dg.RowCount);
+            otro.Close();
             f.Close();
         }
 
@@ -116,12 +129,18 @@ namespace ValidadorIPS.Tests
             Prueba.Sesion("admin", "admin123");
             frmUsuarios f = new frmUsuarios();
             f.Show();
+            Prueba.Campo<Control>(f, "txtBuscar").Text = "SALUD DEMO";
+            Prueba.Invocar(f, "tsEditar_Click", f, EventArgs.Empty);
             Prueba.Invocar(f, "tsNuevo_Click", f, EventArgs.Empty);
+            Assert.Equal("", Prueba.Campo<Control>(f, "txtEmail").Text);
             foreach (string[] v in new[] { new[] { "txtUsuario_Login", "ips" }, new[] { "txtRazon_Social", "OTRA" }, new[] { "txtCodigo_Habilitacion", "1" },
                 new[] { "txtNIT", "1" }, new[] { "txtDepartamento_Codigo", "05" }, new[] { "txtMunicipio_Codigo", "001" } })
             {
                 Prueba.Campo<Control>(f, v[0]).Text = v[1];
             }
+            Assert.Equal(new[] { "La contraseña no debe estar vacía...    " }, Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
+            Prueba.Campo<Control>(f, "txtUsuario_Clave").Text = "clave1";
+            Prueba.Campo<Control>(f, "txtUsuario_ClaveConfirma").Text = "clave1";
             Assert.Contains("Los datos no se guardaron. Consulte al Administrador del Sistema...    ",
                 Prueba.Responder(() => Prueba.Invocar(f, "tsGuardar_Click", f, EventArgs.Empty)));
             f.Close();

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace ValidadorIPS.Tests
@@ -31,6 +33,15 @@ namespace ValidadorIPS.Tests
             Assert.False(clsValidaciones.ValidarNombrePlanoFirmado("SGD280RPED20261130NI000900123456C01.TXT"));
             Assert.Equal("28|8|16", clsValidaciones.ObtenerEdad(new DateTime(1998, 3, 14), new DateTime(2026, 11, 30)));
             Assert.Equal("0|2|1", clsValidaciones.ObtenerEdad(new DateTime(2021, 2, 1), new DateTime(2020, 11, 30)));
+        }
+
+        [Fact]
+        public void BuscarDuplicadosDevuelveLasFilasRepetidas()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("C4");
+            foreach (string v in new[] { "1", "2", "1", "3", "1" }) dt.Rows.Add(v);
+            Assert.Equal(new[] { "1", "1" }, clsValidaciones.BuscarDuplicados(dt, "C4").AsEnumerable().Select(r => r["C4"].ToString()));
         }
     }
 }

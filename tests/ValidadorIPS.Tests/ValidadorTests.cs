@@ -76,6 +76,17 @@ namespace ValidadorIPS.Tests
         }
 
         [Fact]
+        public void AceptaFechasDeControlConOtroSeparador()
+        {
+            frmValidador f = Prueba.Validador();
+            string archivo = Copia(Path.GetFileName(Prueba.Muestra(Correcto)).Replace("C01", "C04"), l => { l[0] = l[0].Replace("-", "/"); return l; });
+            Prueba.Responder(() => Prueba.Invocar(f, "btnCargarPlano_Click", f, EventArgs.Empty), DialogResult.OK, archivo);
+            Prueba.Responder(() => Prueba.Invocar(f, "btnValidar_Click", f, EventArgs.Empty));
+            Assert.DoesNotContain("F-Fin", Codigos(f));
+            f.Close();
+        }
+
+        [Fact]
         public void ValidaUnPlanoCorrectoSinErrores()
         {
             frmValidador f = Prueba.Validador(Correcto);
@@ -123,10 +134,16 @@ namespace ValidadorIPS.Tests
             Prueba.Sesion("admin", "admin123");
             frmBuscarMunicipio m = new frmBuscarMunicipio();
             m.Show();
+            m.txtDpto.Text = "[*%";
+            Assert.Equal(0, m.dg.RowCount);
             m.txtNombre.Text = "CALI";
             Prueba.Invocar(m, "tsAceptar_Click", m, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, m.DialogResult);
             Assert.Equal(new[] { "76", "001", "VALLE DEL CAUCA - CALI" }, new[] { frmBuscarMunicipio.nCodigoDpto, frmBuscarMunicipio.nCodigoMpio, frmBuscarMunicipio.nNomMpio });
+            m = new frmBuscarMunicipio();
+            m.Show();
+            Assert.Equal(clsGeneral.dvMunicipios.Table.Rows.Count, m.dg.RowCount);
+            m.Close();
         }
     }
 }
