@@ -123,6 +123,8 @@ namespace ValidadorIPS
         #region Editar los datos
         private void tsEditar_Click(object sender, EventArgs e)
         {
+            // Cancelar drops the unsaved edits by reloading the stored record.
+            if (tsEditar.Text == "Cancelar") GetAll();
             BotonEditar();  
         }
 
@@ -141,7 +143,6 @@ namespace ValidadorIPS
             {
                 tsEditar.Text = "Editar";
                 DesActivar();
-                GetAll();
             }
         }
 
