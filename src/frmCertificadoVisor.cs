@@ -36,11 +36,11 @@ namespace ValidadorIPS
             this.rv.Dock = DockStyle.Fill;
             this.rv.Location = new Point(0, 0);
             this.rv.Name = "rv";
-            this.rv.Size = new Size(0x2ac, 0x239);
+            this.rv.Size = new Size(684, 569);
             this.rv.TabIndex = 0;
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2ac, 0x239);
+            base.ClientSize = new Size(684, 569);
             base.Controls.Add(this.rv);
             base.Name = "frmCertificadoVisor";
             base.StartPosition = FormStartPosition.CenterParent;
