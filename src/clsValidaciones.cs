@@ -99,7 +99,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static string MDYToDMY(String input)
+        public static string MDYToYMD(String input)
         {
             try
             {
@@ -206,8 +206,7 @@ namespace ValidadorIPS
                 Regex regex = new Regex(expresion, options);
                 // Match returns an empty match when nothing is found, so "no match" and "matched
                 // an empty string" both give string.Empty.
-                string coincidencia = regex.Match(cadena).ToString();
-                return coincidencia.ToString();
+                return regex.Match(cadena).ToString();
             }
             catch (Exception ex)
             {

@@ -90,11 +90,11 @@ namespace ValidadorIPS
 
         }
 
-        private void onOff(bool p)
+        private void onOff(bool online)
         {
-            chkEstado.Checked = p;
+            chkEstado.Checked = online;
 
-            if (p)
+            if (online)
             {
                 btnOnOff.Text = "Detener";
                 btnOnOff.Image = ValidadorIPS.Properties.Resources.pause;
@@ -166,7 +166,7 @@ namespace ValidadorIPS
 
                 // Aplicacion_id comes from the hidden text box that GetAll fills, identifying the
                 // record to update.
-                clsGeneral.ObjE_Aplicacion.Aplicacion_id = Int32.Parse(txtAplicacion_id.Text.ToString());
+                clsGeneral.ObjE_Aplicacion.Aplicacion_id = Int32.Parse(txtAplicacion_id.Text);
 
                 clsGeneral.ObjE_Aplicacion.Online = chkEstado.Checked;
                 clsGeneral.ObjE_Aplicacion.PermitirErrores = chkPermitirErrores.Checked;
@@ -175,7 +175,7 @@ namespace ValidadorIPS
                 clsGeneral.ObjE_Aplicacion.SmtpHostMail = txtSmtpHostMail.Text;
                 // Int32.Parse throws on text too large for an int; the catch shows the message and
                 // Update is not called.
-                clsGeneral.ObjE_Aplicacion.PuertoHostMail = Int32.Parse(txtPuertoHostMail.Text.ToString()); 
+                clsGeneral.ObjE_Aplicacion.PuertoHostMail = Int32.Parse(txtPuertoHostMail.Text); 
 
                 objBLAplicacion.Update(clsGeneral.ObjE_Aplicacion);
 

@@ -56,14 +56,14 @@ namespace ValidadorIPS
         #region Muestra la expresion regular
         private void btnMostrar_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(clsValidaciones.MostrarExpresion(txtCadena.Text, txtExpresion.Text).ToString());
+            MessageBox.Show(clsValidaciones.MostrarExpresion(txtCadena.Text, txtExpresion.Text));
         }
         #endregion
 
         #region Limpia la cadena
         private void btnCleanInput_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(clsValidaciones.CleanInput(txtCadena.Text, txtExpresion.Text).ToString());
+            MessageBox.Show(clsValidaciones.CleanInput(txtCadena.Text, txtExpresion.Text));
         }
         #endregion
 
@@ -71,10 +71,10 @@ namespace ValidadorIPS
         private void btnFecha_Click(object sender, EventArgs e)
         {
             // The invariant short date pattern is month/day/year whatever the machine culture, so
-            // MDYToDMY always gets input in the order its name expects.
+            // MDYToYMD always gets input in the order its name expects.
             String FechaA = DateTime.Today.ToString("d",
                                     DateTimeFormatInfo.InvariantInfo);
-            String Fechavali = clsValidaciones.MDYToDMY(FechaA);
+            String Fechavali = clsValidaciones.MDYToYMD(FechaA);
             MessageBox.Show(Fechavali);
         }
         #endregion

@@ -210,9 +210,7 @@ namespace ValidadorIPS
         private void GetAll()
         {
             BL_General blGene = new BL_General();
-            E_General entGene = new E_General();            
-
-            entGene = blGene.GetAll();
+            E_General entGene = blGene.GetAll();
 
             txtID.Text = entGene.ID.ToString();
             txtCamposPlano.Text = entGene.CamposPlano.ToString();

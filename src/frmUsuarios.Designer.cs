@@ -152,7 +152,7 @@ namespace ValidadorIPS {
             this.chkCambiarPass.TabIndex = 77;
             this.chkCambiarPass.Text = "Cambiar Contraseña";
             this.chkCambiarPass.UseVisualStyleBackColor = true;
-            this.chkCambiarPass.CheckedChanged += new System.EventHandler(this.chkPass_CheckedChanged);
+            this.chkCambiarPass.CheckedChanged += new System.EventHandler(this.chkCambiarPass_CheckedChanged);
             // 
             // label2
             // 
@@ -472,7 +472,7 @@ namespace ValidadorIPS {
             this.btnGenerarPass.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ttip.SetToolTip(this.btnGenerarPass, "Generar Contraseña aleatoria");
             this.btnGenerarPass.UseVisualStyleBackColor = true;
-            this.btnGenerarPass.Click += new System.EventHandler(this.btnPass_Click);
+            this.btnGenerarPass.Click += new System.EventHandler(this.btnGenerarPass_Click);
             // 
             // chkActivo
             // 
@@ -519,7 +519,7 @@ namespace ValidadorIPS {
             this.txtDV.TabIndex = 73;
             this.txtDV.Tag = "";
             this.txtDV.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtDV.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUsuario_Celular_KeyPress);
+            this.txtDV.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDV_KeyPress);
             // 
             // Label6
             // 
@@ -551,7 +551,7 @@ namespace ValidadorIPS {
             this.txtRazon_Social.ReadOnly = true;
             this.txtRazon_Social.Size = new System.Drawing.Size(752, 26);
             this.txtRazon_Social.TabIndex = 12;
-            this.txtRazon_Social.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUsuario_Nombre_KeyPress);
+            this.txtRazon_Social.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRazon_Social_KeyPress);
             // 
             // Label8
             // 
@@ -583,7 +583,7 @@ namespace ValidadorIPS {
             this.txtNIT.Size = new System.Drawing.Size(150, 26);
             this.txtNIT.TabIndex = 25;
             this.txtNIT.Tag = "";
-            this.txtNIT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUsuario_Telefono_KeyPress);
+            this.txtNIT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNIT_KeyPress);
             // 
             // toolStripSeparator1
             // 
@@ -662,7 +662,7 @@ namespace ValidadorIPS {
             this.txtCodigo_Habilitacion.Size = new System.Drawing.Size(469, 26);
             this.txtCodigo_Habilitacion.TabIndex = 24;
             this.txtCodigo_Habilitacion.Tag = "";
-            this.txtCodigo_Habilitacion.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUsuario_Cargo_KeyPress);
+            this.txtCodigo_Habilitacion.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCodigo_Habilitacion_KeyPress);
             // 
             // panel4
             // 

@@ -336,9 +336,7 @@ namespace ValidadorIPS
 
                 // The business layer's return value is passed through. tsGuardar_Click treats -1
                 // as failure and any other value as success.
-                int resultado = objUsuario.Insert(obj);
-
-                return resultado;
+                return objUsuario.Insert(obj);
             }
             catch (Exception ex)
             {
@@ -470,7 +468,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtUsuario_Nombre_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtRazon_Social_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
@@ -485,7 +483,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtUsuario_Cargo_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtCodigo_Habilitacion_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
@@ -500,7 +498,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtUsuario_Telefono_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtNIT_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
@@ -515,7 +513,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtUsuario_Celular_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtDV_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
@@ -545,7 +543,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void chkPass_CheckedChanged(object sender, EventArgs e)
+        private void chkCambiarPass_CheckedChanged(object sender, EventArgs e)
         {
             // Changing the password locks every other field and unlocks the two password boxes.
             // Save then goes through Update_Clave, which uses the data loaded into the form.
@@ -595,7 +593,7 @@ namespace ValidadorIPS
             {
                 // The selected values are read from static members of frmBuscarPrestador after the
                 // dialog closes, and they are copied only when the result is OK.
-                txtRazon_Social.Text = frmBuscarPrestador.nNombre.ToString();
+                txtRazon_Social.Text = frmBuscarPrestador.nNombre;
                 txtCodigo_Habilitacion.Text = frmBuscarPrestador.nCodigoHab;
                 txtNIT.Text = frmBuscarPrestador.nNit;
                 txtDV.Text = frmBuscarPrestador.nDV;
@@ -610,7 +608,7 @@ namespace ValidadorIPS
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnPass_Click(object sender, EventArgs e)
+        private void btnGenerarPass_Click(object sender, EventArgs e)
         {           
             txtUsuario_Clave.Text = string.Empty;
             txtUsuario_ClaveConfirma.Text = string.Empty;
@@ -653,7 +651,7 @@ namespace ValidadorIPS
                 // As with the provider search, the department code, municipality code and
                 // municipality name come from static members of the dialog. These codes are what
                 // the save validation requires.
-                txtDepartamento_Codigo.Text = frmBuscarMunicipio.nCodigoDpto.ToString();
+                txtDepartamento_Codigo.Text = frmBuscarMunicipio.nCodigoDpto;
                 txtMunicipio_Codigo.Text = frmBuscarMunicipio.nCodigoMpio;
                 txtNombreMunicipio.Text = frmBuscarMunicipio.nNomMpio;                
                 txtRazon_Social.Focus();

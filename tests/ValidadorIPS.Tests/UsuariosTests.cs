@@ -27,7 +27,7 @@ namespace ValidadorIPS.Tests
             c("txtDepartamento_Codigo").Text = "05";
             c("txtMunicipio_Codigo").Text = "001";
             ((CheckBox)c("chkActivo")).Checked = true;
-            Prueba.Invocar(f, "btnPass_Click", f, EventArgs.Empty);
+            Prueba.Invocar(f, "btnGenerarPass_Click", f, EventArgs.Empty);
             Prueba.Invocar(f, "btnAceptarPass_Click", f, EventArgs.Empty);
             string clave = c("txtPwd").Text;
             Assert.Equal(6, clave.Length);
