@@ -529,7 +529,7 @@ namespace ValidadorIPS
             }
         }
 
-        bool Validar_Tallax(string valor, string variable, string nombrevariable, int nFila, DataColumn cx)
+        bool Validar_Talla(string valor, string variable, string nombrevariable, int nFila, DataColumn cx)
         {
             double _valorDouble;
             bool _esNumDouble = false;

@@ -527,7 +527,7 @@ namespace ValidadorIPS
         private void ReporteErrores()
         {
             frmVisorReportes f = new frmVisorReportes();
-            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt;
             string strParams;
             strParams = "Desde: " + string.Format("{0: dd-MMM-yyyy}", dtpDesde.Value) + "  Hasta: " + string.Format("{0: dd-MMM-yyyy}", dtpHasta.Value);
             rpt = new rptErroresAgrupado();
@@ -805,8 +805,7 @@ namespace ValidadorIPS
         {
             string msg = string.Empty;
             BL_Recibidos objBl = new BL_Recibidos();
-            E_Recibidos objE = new E_Recibidos();
-            objE = objBl.GetBuscarEnvio(clsGeneral.objE_Sesion.Usuario_id, PlanoSinPath.Substring(0, 35));
+            E_Recibidos objE = objBl.GetBuscarEnvio(clsGeneral.objE_Sesion.Usuario_id, PlanoSinPath.Substring(0, 35));
             // A Recibido_id of 0 means no earlier submission was found, and the empty string lets
             // the send go ahead.
             if (objE.Recibido_id == 0) return string.Empty;

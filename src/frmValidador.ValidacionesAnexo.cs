@@ -50,7 +50,7 @@ namespace ValidadorIPS
                                 if (!Validar_Peso(valor, campo, nombreCampo, nFila, c)) ValidarSoloNumeros(campo, nFila, c, nombreCampo, valor);
                                 break;
                             case "C32":
-                                if (!Validar_Tallax(valor, campo, nombreCampo, nFila, c)) ValidarSoloNumeros(campo, nFila, c, nombreCampo, valor);
+                                if (!Validar_Talla(valor, campo, nombreCampo, nFila, c)) ValidarSoloNumeros(campo, nFila, c, nombreCampo, valor);
                                 break;
                             case "C104":
                                 if (!Validar_ResultHemoglobina(valor, campo, nombreCampo, nFila, c)) ValidarSoloNumeros(campo, nFila, c, nombreCampo, valor);

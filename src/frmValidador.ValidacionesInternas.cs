@@ -32,7 +32,7 @@ namespace ValidadorIPS
             // One column object is reused and renamed before each error. AdicionarError copies its
             // name into the error row as text, so renaming it later does not change errors already
             // recorded.
-            var dvColumnas = new DataColumn();
+            var dcColumna = new DataColumn();
             if (dt.Rows.Count > 0)
             {
                 var drColumnas = dtCamposFilaControl.Select("CodigoCampo=" + noCol);
@@ -45,14 +45,14 @@ namespace ValidadorIPS
                 // This lets the form repaint during long validations. Clicks handled here can
                 // reenter other handlers.
                 Application.DoEvents();
-                dvColumnas.ColumnName = "C4";
+                dcColumna.ColumnName = "C4";
                 // An error is raised when the match result equals the Evaluar flag from the
                 // field-1 definition, so that flag decides whether a match or a mismatch counts as
                 // invalid. The pattern accepts only positive integers without leading zeros, such
                 // as "12", and rejects "0" and "012".
                 if (clsValidaciones.ValidarExpresion(dt.Rows[0]["C4"].ToString(), "^[1-9][0-9]*$") == evaluar)
                 {
-                    AdicionarError(dvColumnas, "Total de Registros de detalles", 1,
+                    AdicionarError(dcColumna, "Total de Registros de detalles", 1,
                         "El número de Registros no es válido... -> [" + dt.Rows[0]["C4"] + "]", "REG01", "", "Dato numérico",
                         "El dato debe ser un valor numérico", "");
                 }
@@ -64,7 +64,7 @@ namespace ValidadorIPS
                     // "100".
                     if ((dt.Rows.Count - 1) != numRegistros)
                     {
-                        AdicionarError(dvColumnas, "Total de Registros de detalles", 1,
+                        AdicionarError(dcColumna, "Total de Registros de detalles", 1,
                             "El número de Registros de detalles no coincide con total de Registros de la línea de control -> [ Esperados: "
                             + (dt.Rows.Count - 1) + " en Registro de Control: " + dt.Rows[0]["C4"] + "]", "REG02", "", "",
                             "El Total de Registros de la línea de control debe ser igual al número de Registros de los detalles",
@@ -72,7 +72,7 @@ namespace ValidadorIPS
                     }
                 }
 
-                dvColumnas.ColumnName = "C1";
+                dcColumna.ColumnName = "C1";
 
                 //primero valido que la primera linea sea la indicada.
                 String codigoError = "E001";
@@ -83,10 +83,10 @@ namespace ValidadorIPS
                 // for the record-type error.
                 valoresPermitidosdescripcion = "1: valor que significa que el registro es de control";
                 if (valorActual != "1")
-                    AdicionarError(dvColumnas, nombreError, 1, msjError + " -> " + valorActual, codigoError, "", "",
+                    AdicionarError(dcColumna, nombreError, 1, msjError + " -> " + valorActual, codigoError, "", "",
                         valoresPermitidosdescripcion, "");
 
-                dvColumnas.ColumnName = "C2";
+                dcColumna.ColumnName = "C2";
 
                 String Codigo_EPS = String.Empty;
                 // If neither option is checked, the expected code stays empty, so any non-empty
@@ -107,7 +107,7 @@ namespace ValidadorIPS
                 valoresPermitidosdescripcion = "Código de Habilitación de la EPS";
                 if (valorActual != Codigo_EPS)
                 {
-                    AdicionarError(dvColumnas, nombreError, 1,
+                    AdicionarError(dcColumna, nombreError, 1,
                         msjError + " -> " + valorActual
                         , codigoError, "", "", valoresPermitidosdescripcion, "");
                 }
@@ -120,7 +120,7 @@ namespace ValidadorIPS
                 validafi = DateTime.TryParse(dt.Rows[0]["C2"].ToString(), out fechaIni);
                 validaff = DateTime.TryParse(dt.Rows[0]["C3"].ToString(), out fechaFin);
 
-                dvColumnas.ColumnName = "C3";
+                dcColumna.ColumnName = "C3";
                 if (!validafi)
                 {
                     codigoError = "E003";
@@ -128,11 +128,11 @@ namespace ValidadorIPS
                     nombreError = "Fecha inicial del período de la información reportada";
                     valorActual = dt.Rows[0]["C2"].ToString();
                     valoresPermitidosdescripcion = "Fecha en Formato AAAA-MM-DD";
-                    AdicionarError(dvColumnas, nombreError, 1, msjError + " -> " + valorActual
+                    AdicionarError(dcColumna, nombreError, 1, msjError + " -> " + valorActual
                         , codigoError, "", "", valoresPermitidosdescripcion, "");
                 }
 
-                dvColumnas.ColumnName = "C4";
+                dcColumna.ColumnName = "C4";
                 if (!validaff)
                 {
                     codigoError = "E004";
@@ -140,7 +140,7 @@ namespace ValidadorIPS
                     nombreError = "Fecha Final del período de la información reportada";
                     valorActual = dt.Rows[0]["C3"].ToString();
                     valoresPermitidosdescripcion = "Fecha en Formato AAAA-MM-DD";
-                    AdicionarError(dvColumnas, nombreError, 1, msjError + " -> " + valorActual
+                    AdicionarError(dcColumna, nombreError, 1, msjError + " -> " + valorActual
                         , codigoError, "", "", valoresPermitidosdescripcion, "");
                 }
 
@@ -154,14 +154,14 @@ namespace ValidadorIPS
                     if (fechaIni > fechaFin)
                     {
                         drColumnas = dtCamposFilaControl.Select("CodigoCampo=3");
-                        dvColumnas.ColumnName = "C2";
+                        dcColumna.ColumnName = "C2";
                         // The message for an inverted range comes from validation 181 in
                         // dtValidaciones rather than fixed text.
                         var drValidaciones = dtValidaciones.Select("VALIDACION_ID=181");
                         codigoError = drValidaciones[0]["CODIGO_ERROR"].ToString();
                         msjError = drValidaciones[0]["NOMBRE_ERROR"].ToString();
 
-                        AdicionarError(dvColumnas, drColumnas[0]["Nombre"].ToString(), 0,
+                        AdicionarError(dcColumna, drColumnas[0]["Nombre"].ToString(), 0,
                             msjError + " -> [Fecha Inicial: " + string.Format("{0:yyyy-MM-dd}", fechaIni) + ", Fecha Final: " +
                             string.Format("{0:yyyy-MM-dd}", fechaFin) + "]", codigoError, "", "",
                             drColumnas[0]["ValoresPermitidosDescripcion"].ToString(), "");
@@ -237,9 +237,9 @@ namespace ValidadorIPS
                     if (!clsValidaciones.ValidarExpresion(fechaArchivo, "^(" + nombrePlano + ")$"))
                         if (!nombrePlano.Contains(fechaArchivo))
                         {
-                            var dvC = new DataColumn();
-                            dvC.ColumnName = "C3";
-                            AdicionarError(dvC, "Nombre del archivo", 0,
+                            var dcC = new DataColumn();
+                            dcC.ColumnName = "C3";
+                            AdicionarError(dcC, "Nombre del archivo", 0,
                                 "En el nombre del archivo, la Fecha de corte no corresponde con la fecha de corte del periodo actual -> [Fecha Final: " +
                                 string.Format("{0:yyyy-MM-dd}", fechaArchivo) + ", Nombre del Plano: " + nombrePlano + "]",
                                 "FILE01", "", "", "", "");
@@ -263,16 +263,16 @@ namespace ValidadorIPS
         private void AdicionarError(DataColumn c, String cNombre, Int32 nFila, String msj, String codigoerror,
             String variablerelacionada, String permitidos, String descripcionpermitidos, String descripcion_error_anexo = "")
         {
-            var filaa = dtErrores.NewRow();
+            var fila = dtErrores.NewRow();
             // The stored column text has the form "C4 - Total de Registros de detalles". A null
             // column stores an empty string.
-            filaa["Columna"] = (c == null) ? "" : c.ColumnName + " - " + cNombre;
-            filaa["FilaError"] = nFila;
-            filaa["DescripcionError"] = msj;
-            filaa["DescripcionErrorAnexo"] = descripcion_error_anexo;
-            filaa["CodigoError"] = codigoerror;
-            filaa["DescripcionPermitidos"] = descripcionpermitidos;
-            dtErrores.Rows.Add(filaa);
+            fila["Columna"] = (c == null) ? "" : c.ColumnName + " - " + cNombre;
+            fila["FilaError"] = nFila;
+            fila["DescripcionError"] = msj;
+            fila["DescripcionErrorAnexo"] = descripcion_error_anexo;
+            fila["CodigoError"] = codigoerror;
+            fila["DescripcionPermitidos"] = descripcionpermitidos;
+            dtErrores.Rows.Add(fila);
             // The status bar shows the running error count with thousands separators, for example
             // "Errores: 1,234".
             slErrores.Text = "Validando: " + c.ColumnName + ", Errores: " + String.Format("{0:N0}", dtErrores.Rows.Count);
@@ -281,14 +281,14 @@ namespace ValidadorIPS
         private void AdicionarWarning(DataColumn c, String cNombre, Int32 nFila, String msj, String codigoerror,
             String variablerelacionada, String permitidos, String descripcionpermitidos, String descripcion_error_anexo = "")
         {
-            var filaa = dtWarnings.NewRow();
-            filaa["Columna"] = (c == null) ? "" : c.ColumnName + " - " + cNombre;
-            filaa["FilaError"] = nFila;
-            filaa["DescripcionError"] = msj;
-            filaa["DescripcionErrorAnexo"] = descripcion_error_anexo;
-            filaa["CodigoError"] = codigoerror;
-            filaa["DescripcionPermitidos"] = descripcionpermitidos;
-            dtWarnings.Rows.Add(filaa);
+            var fila = dtWarnings.NewRow();
+            fila["Columna"] = (c == null) ? "" : c.ColumnName + " - " + cNombre;
+            fila["FilaError"] = nFila;
+            fila["DescripcionError"] = msj;
+            fila["DescripcionErrorAnexo"] = descripcion_error_anexo;
+            fila["CodigoError"] = codigoerror;
+            fila["DescripcionPermitidos"] = descripcionpermitidos;
+            dtWarnings.Rows.Add(fila);
         }
 
         #endregion
@@ -329,12 +329,12 @@ namespace ValidadorIPS
                                 int conteoValor = 0;
                                 // The values "0" and "999" are not looked up against the provider
                                 // list and never raise this error.
-                                if (fila[campo].ToString().Trim().ToString() != "0" && fila[campo].ToString().Trim().ToString() != "999"  )
+                                if (valorActual != "0" && valorActual != "999")
                                 {
                                     // Single quotes are doubled so the code is read as one literal
                                     // inside the RowFilter expression. The filter stays set on the
                                     // shared view after this method returns.
-                                    clsGeneral.dvUsuariosCruce.RowFilter = "Codigo_Habilitacion='" + valorActual.ToString().Trim().Replace("'", "''") + "'";
+                                    clsGeneral.dvUsuariosCruce.RowFilter = "Codigo_Habilitacion='" + valorActual.Replace("'", "''") + "'";
                                     conteoValor = clsGeneral.dvUsuariosCruce.Count;
                                     if (conteoValor == 0)
                                     {

@@ -83,9 +83,9 @@ namespace CrystalDecisions.Windows.Forms
             get { return source; }
             set
             {
-                if (source is ReportDocument a) a.Actualizado -= Mostrar;
+                if (source is ReportDocument anterior) anterior.Actualizado -= Mostrar;
                 source = value;
-                if (source is ReportDocument n) n.Actualizado += Mostrar;
+                if (source is ReportDocument nuevo) nuevo.Actualizado += Mostrar;
                 Mostrar(this, EventArgs.Empty);
             }
         }
